@@ -39,7 +39,7 @@ public class ReviewTests {
 
 	[Fact]
 	public void ReportOpensTheMailWithTheEscapedSubjectAndVersion(){
-		Assert.Equal(Constans.バンドルバージョン.Replace(".", ""), Constans.バージョン);
+		Assert.Equal(Constans.バージョン, Constans.バンドルバージョン.Replace(".", ""));
 		Assert.Equal(new[] { "OpenURL mailto:support@studio.example?subject=" + Uri.EscapeDataString("誰もいない街：不具合報告")
 			+ "ver" + Constans.OS + "_" + Constans.バージョン }, Press(review => review.PreReport()));
 	}
