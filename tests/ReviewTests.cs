@@ -7,7 +7,7 @@ using Xunit;
 // One class: the engine's stand-in and the ad flags are static.
 public class ReviewTests {
 
-	// Starts Review as the engine does, presses a button, and returns what OpenURL wrote.
+	// Starts Review as the engine does, presses the buttons in turn, and returns what OpenURL wrote.
 	private static string[] Press(params Action<Review>[] presses){
 		Review review = new Review();
 		typeof(Review).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(review, null);
