@@ -24,7 +24,7 @@ public class Review : MonoBehaviour {
 		// so they become %20.
 		subject = WWW.EscapeURL(subject).Replace("+", "%20");
 		// Appended after escaping, so this suffix must stay URL-safe.
-		subject += "verandroid_101";
+		subject += "ver" + Constans.OS + "_" + Constans.バージョン;
 	}
 	
 	public void PreReview(){
